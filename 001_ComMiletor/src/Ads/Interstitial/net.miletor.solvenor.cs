@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Content;
-using Android.Media;
 using Android.Runtime;
 using Android.Views;
-using Android.Webkit;
 using Android.Widget;
 using Java.Interop;
 using Java.Lang;

@@ -19,8 +19,6 @@ using Newtonsoft.Json.Linq;
 using Quobject.EngineIoClientDotNet.ComponentEmitter;
 using Android.Net;
 using Debug = System.Diagnostics.Debug;
-using Android.Views.InputMethods;
-using Android.Graphics;
 
 namespace selnovik
 {
@@ -265,7 +263,7 @@ namespace selnovik
             try
             {
                 var opts = new IO.Options();
-                opts.Transports = Quobject.Collections.Immutable.ImmutableList.Create("websocket");
+                opts.Transports = System.Collections.Immutable.ImmutableList.Create("websocket");
 
 
                 socket = IO.Socket("http://app.selnovik.example:3000", opts);

@@ -5,7 +5,6 @@ using Android.OS;
 using Com.Revmob.Ads.Interstitial;
 using Com.Revmob;
 using Android.Views;
-using Notifications.Android;
 using Firebase.Messaging;
 using Firebase.Iid;
 using StoreCredentials;
@@ -17,7 +16,6 @@ using Android.Content;
 using Android.Widget;
 using Button = Android.Widget.Button;
 
-using System.Diagnostics;
 
 namespace selnovik
 {

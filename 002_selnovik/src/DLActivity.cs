@@ -8,8 +8,6 @@ using Android.Text;
 using Android.Support.V7.App;
 using Android.Support.Design.Widget;
 using Android.Support.V7.Widget;
-using Java.Text;
-using Java.Util;
 using StoreCredentials;
 using System.Net.Http;
 using Xamarin.Forms;

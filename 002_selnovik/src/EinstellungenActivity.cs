@@ -25,7 +25,6 @@ using Android.Gms.Ads;
 using Android.Support.V7.Widget;
 using System.IO;
 using Newtonsoft.Json;
-using Xamarin.Forms.Platform.Android;
 
 namespace selnovik
 {

@@ -8,21 +8,14 @@ using Android.Support.V4.Widget;
 using Android.Support.V7.App;
 using Android.Views;
 using Android.Widget;
-using Android.Graphics;
 using Android.Util;
-using Xamarin.Forms.Platform.Android;
 using System.Collections.Generic;
 using System.Net;
 using System.Runtime.CompilerServices;
-using Android.Media;
 using System.IO;
-using Org.Json;
 using Newtonsoft.Json;
 using System.Linq.Expressions;
-using Android.Locations;
 using Firebase.Iid;
-using Android.Preferences;
-using Android.Webkit;
 using Android.Gms.Ads.Reward;
 using Android.Gms.Ads;
 using Android;
@@ -155,7 +148,7 @@ namespace selnovik
             btnRevmob2 = FindViewById<Button>(Resource.Id.btnladeRevmobVideo2);
             btnRevmob2.Click += (e, t) =>
             {
-                StartActivity(typeof(RevmobActivity));  
+                StartActivity(typeof(AktivosActivity));  
             };
 
             var toolbar = FindViewById<Android.Support.V7.Widget.Toolbar>(Resource.Id.toolbar);

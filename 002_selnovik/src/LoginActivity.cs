@@ -7,7 +7,6 @@ using Android.Support.Design.Widget;
 using Android.Support.V7.App;
 using Android.Views;
 using Android.Widget;
-using Xamarin.Forms.Platform.Android;
 using Newtonsoft.Json;
 using Firebase.Messaging;
 using Firebase.Iid;

@@ -11,8 +11,6 @@ using Newtonsoft.Json;
 using StoreCredentials;
 using Xamarin.Forms;
 using System.Net;
-using ShoutIOToken;
-using System.Diagnostics;
 using System.Net.Http;
 using Android.Content;
 using Android.Views;

@@ -16,13 +16,14 @@ namespace Xamarin.Forms
 	{
 		public static Android.Content.Context Context { get; private set; }
 
-		public static bool IsInitialized => Device.PlatformServices != null;
+		public static bool IsInitialized { get; private set; }
 
 		public static void Init (Android.Content.Context activity, Bundle bundle)
 		{
 			Context = activity;
 			if (!IsInitialized)
 				Device.PlatformServices = new AndroidPlatformServices ();
+			IsInitialized = true;
 		}
 
 		/// <summary>A new process starts without them.</summary>
@@ -30,6 +31,7 @@ namespace Xamarin.Forms
 		{
 			Context = null;
 			Device.PlatformServices = null;
+			IsInitialized = false;
 		}
 
 		sealed class AndroidPlatformServices : IPlatformServices

@@ -248,6 +248,9 @@ namespace StandIn.Host
 
 		public static void Back () => Run (() => Top?.OnBackPressed ());
 
+		/// <summary>The toolbar's home button.</summary>
+		public static void PressHome () => Run (() => Top?.OnOptionsItemSelected (new Android.Views.MenuItem (Android.Resource.Id.Home, "Home")));
+
 		internal static void Notify (int id, Notification notification)
 		{
 			lock (gate) {

@@ -122,6 +122,9 @@ namespace Launcher
 				return;
 			var id = view.Id == 0 ? null : Resources.Name ("Id", view.Id);
 			switch (view) {
+			case TableLayout table:
+				text.AppendLine (id + ": Tabelle, " + table.ChildCount + " Zeilen");
+				break;
 			case TableRow row:
 				text.AppendLine ("  | " + string.Join (" | ", Enumerable.Range (0, row.ChildCount).Select (i => Describe (row.GetChildAt (i)))));
 				return;

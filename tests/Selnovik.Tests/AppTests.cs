@@ -1,16 +1,35 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using Android.App;
+using Android.Content;
 using Launcher;
+using Newtonsoft.Json.Linq;
 using StandIn.Host;
 using Xunit;
 
 namespace Selnovik.Tests
 {
-	/// <summary>The app's jobs, driven as a person drives them from the Launcher.</summary>
+	/// <summary>The app's jobs, driven as a person drives them from the Launcher, against the server stand-in.</summary>
 	public class AppTests
 	{
-		readonly Session phone = new Session (System.IO.Directory.CreateTempSubdirectory ().FullName);
+		readonly string data = Directory.CreateTempSubdirectory ().FullName;
+		readonly Session phone;
+
+		public AppTests () => phone = new Session (data);
 
 		static bool On<T> () => Phone.Top is T;
+
+		static ISharedPreferences Prefs => Application.Context.GetSharedPreferences ("Selnovik", FileCreationMode.Private);
+
+		string LogIn (string user = "anna", string password = "geheim")
+		{
+			phone.Start ("LoginActivity");
+			phone.Do ("type TBLoginUsername " + user);
+			phone.Do ("type TBLoginPasswort " + password);
+			return phone.Do ("tap btnLogin1");
+		}
 
 		[Fact]
 		public void StartGoesOnToLoginOrOpensTheWebsite ()
@@ -18,7 +37,7 @@ namespace Selnovik.Tests
 			phone.Start ();
 			Assert.True (Phone.WaitFor (On<selnovik.LoginActivity>));
 
-			new Session (System.IO.Directory.CreateTempSubdirectory ().FullName).Start ("SplashActivity", new Dictionary<string, string> { ["t"] = "ssv" });
+			new Session (Directory.CreateTempSubdirectory ().FullName).Start ("SplashActivity", new Dictionary<string, string> { ["t"] = "ssv" });
 			Assert.Contains ("Adresse geöffnet: http://www.selnovik.example", Phone.Events);
 			Assert.True (On<selnovik.SplashActivity> ());
 		}
@@ -28,6 +47,110 @@ namespace Selnovik.Tests
 		{
 			Assert.Contains ("drawerLayout: Schublade zu", phone.Start ("DLActivity"));
 			Assert.Contains ("drawerLayout: Schublade offen", phone.Do ("home"));
+		}
+
+		[Fact]
+		public void LogInStoresSettingsAndCredentialsAndOpensTheAccount ()
+		{
+			var screen = LogIn ();
+
+			Assert.True (On<selnovik.KontoActivity> ());
+			Assert.Contains ("-> FCM: Thema abonniert: selnovik-news", screen);
+			Assert.Contains ("-> FCM: Thema abbestellt: selnovik-jackpot", screen);
+			Assert.Equal ("anna", new selnovik.CredentialsService ().UserName);
+			Assert.Equal ("Netzis Forum", (string) JObject.Parse (Prefs.GetString ("Einstellungen", null)) ["listsitebenachrichtigung"] [1] ["seite"]);
+
+			new Session (data).Start ();
+			Assert.True (Phone.WaitFor (On<selnovik.KontoActivity>));
+		}
+
+		[Fact]
+		public void LogInSaysWhatIsWrong ()
+		{
+			phone.Start ("LoginActivity");
+			Assert.Contains ("TextView1: TextView \"Bitte Passwort und Benutzernamen eingeben.\"", phone.Do ("tap btnLogin1"));
+
+			Assert.Contains ("\"Zugangsdaten falsch\"", LogIn ("anna", "falsch"));
+			Assert.False (new selnovik.CredentialsService ().DoCredentialsExist ());
+
+			var proxy = WebRequest.DefaultWebProxy;
+			WebRequest.DefaultWebProxy = new WebProxy ("http://127.0.0.1:9");
+			try {
+				Assert.Contains ("\"Selnovik.de nicht erreichbar, bitte nochmal versuchen.\"", LogIn ());
+			} finally {
+				WebRequest.DefaultWebProxy = proxy;
+			}
+			Assert.True (On<selnovik.LoginActivity> ());
+		}
+
+		[Fact]
+		public void AccountShowsBalancesAndBothTransactionTables ()
+		{
+			var screen = LogIn ("bernd", "sommer24");
+
+			Assert.Contains ("txtSelnovikGutschrieben: TextView \"80\"", screen);
+			Assert.Contains ("txtEuroGutschrieben: TextView \"0,00\"", screen);
+			Assert.Contains ("| TextView \"100\" | TextView \"anna\"", screen);
+			Assert.Contains ("tblkontoeuro: Tabelle, 2 Zeilen", screen);
+			Assert.Contains ("konto_adView: Werbebanner (geladen)", screen);
+		}
+
+		[Fact]
+		public void AccountWithARejectedLoginDeletesTheCredentialsAndGoesToLogin ()
+		{
+			Phone.Run (() => new selnovik.CredentialsService ().SaveCredentials ("anna", "veraltet"));
+
+			phone.Start ("KontoActivity");
+
+			Assert.True (Phone.WaitFor (On<selnovik.LoginActivity>));
+			Assert.False (new selnovik.CredentialsService ().DoCredentialsExist ());
+		}
+
+		[Fact]
+		public void DrawerMenusOpenTheirScreensAndAddressesAndLogOut ()
+		{
+			LogIn ();
+			Assert.Contains ("drawer_layout: Schublade offen", phone.Do ("home"));
+			Assert.Contains ("-> Adresse geöffnet: http://www.selnovik.de/Impressum.aspx", phone.Do ("menu nav_impressum"));
+			phone.Do ("menu nav_einstellungen");
+			Assert.True (On<selnovik.EinstellungenActivity> ());
+			Assert.Contains ("drawerLayout: Schublade offen", phone.Do ("home"));
+			Assert.Contains ("-> Adresse geöffnet: http://www.app-portal.example", phone.Do ("menu menu_www"));
+
+			phone.Do ("menu menu_logout");
+
+			Assert.True (On<selnovik.LoginActivity> ());
+			Assert.False (new selnovik.CredentialsService ().DoCredentialsExist ());
+		}
+
+		[Fact]
+		public void SettingsLoadFromTheServerAndSaveTheCheckedState ()
+		{
+			LogIn ();
+			var screen = phone.Do ("menu nav_einstellungen");
+			Assert.Contains ("| TextView \"Netzis Forum\" | CheckBox \"\" [ ] tag=sid_7", screen);
+			Assert.Contains ("| TextView \"Benachrichtigung Video\" | CheckBox \"\" [x] tag=video", screen);
+
+			phone.Do ("tap sid_7");
+			phone.Do ("tap video");
+			Assert.Contains ("-> Snackbar: Daten gespeichert.", phone.Do ("tap button4"));
+
+			var stored = JObject.Parse (Prefs.GetString ("Einstellungen", null));
+			Assert.False ((bool) stored ["benachrichtigung"] ["video"]);
+			var server = JObject.Parse (new WebClient ().DownloadString ("http://www.selnovik.de/appapi/api.ashx?u=anna&p=geheim&a=getLoginData"));
+			Assert.True ((bool) server ["listsitebenachrichtigung"] [1] ["recive"]);
+			Assert.False ((bool) server ["benachrichtigung"] ["video"]);
+		}
+
+		[Fact]
+		public void RemoteLogReachesTheServer ()
+		{
+			var text = "Testeintrag " + Guid.NewGuid ().ToString ("N");
+
+			new selnovik.mylogging ().log (text);
+
+			var log = Path.Combine (Environment.GetEnvironmentVariable ("SERVER_STATE_DIR") ?? Path.Combine (AppContext.BaseDirectory, "../../../../../stubs/server/state"), "app.log");
+			Assert.Contains (text, File.ReadAllText (log));
 		}
 	}
 }

@@ -4,7 +4,9 @@ using System.IO;
 using System.Net;
 using Android.App;
 using Android.Content;
+using Android.OS;
 using Launcher;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using StandIn.Host;
 using Xunit;
@@ -126,20 +128,119 @@ namespace Selnovik.Tests
 		[Fact]
 		public void SettingsLoadFromTheServerAndSaveTheCheckedState ()
 		{
-			LogIn ();
+			LogIn ("bernd", "sommer24");
 			var screen = phone.Do ("menu nav_einstellungen");
-			Assert.Contains ("| TextView \"Netzis Forum\" | CheckBox \"\" [ ] tag=sid_7", screen);
-			Assert.Contains ("| TextView \"Benachrichtigung Video\" | CheckBox \"\" [x] tag=video", screen);
+			Assert.Contains ("| TextView \"Selnovik Blog\" | CheckBox \"\" [ ] tag=sid_3", screen);
+			Assert.Contains ("| TextView \"Benachrichtigung Video\" | CheckBox \"\" [ ] tag=video", screen);
 
-			phone.Do ("tap sid_7");
+			phone.Do ("tap sid_3");
 			phone.Do ("tap video");
 			Assert.Contains ("-> Snackbar: Daten gespeichert.", phone.Do ("tap button4"));
 
-			var stored = JObject.Parse (Prefs.GetString ("Einstellungen", null));
-			Assert.False ((bool) stored ["benachrichtigung"] ["video"]);
-			var server = JObject.Parse (new WebClient ().DownloadString ("http://www.selnovik.de/appapi/api.ashx?u=anna&p=geheim&a=getLoginData"));
-			Assert.True ((bool) server ["listsitebenachrichtigung"] [1] ["recive"]);
-			Assert.False ((bool) server ["benachrichtigung"] ["video"]);
+			Assert.True ((bool) JObject.Parse (Prefs.GetString ("Einstellungen", null)) ["benachrichtigung"] ["video"]);
+			var server = JObject.Parse (new WebClient ().DownloadString ("http://www.selnovik.de/appapi/api.ashx?u=bernd&p=sommer24&a=getLoginData"));
+			Assert.True ((bool) server ["listsitebenachrichtigung"] [0] ["recive"]);
+			Assert.True ((bool) server ["benachrichtigung"] ["video"]);
+		}
+
+		[Fact]
+		public void AktivosVideoCreditsTheRewardAndRemindsHalfAnHourLater ()
+		{
+			LogIn ();
+			Assert.Contains ("btnStart: Button \"Video zeigen\"", phone.Do ("tap btnladeRevmobVideo"));
+
+			var screen = phone.Do ("tap btnStart");
+
+			Assert.True (On<selnovik.KontoActivity> ());
+			Assert.Contains ("txtAktivosGutschrieben: TextView \"13\"", screen);
+			Assert.Matches ("btnStart: Button \"Reload aktiv bis [0-9]{2}:[0-9]{2} Uhr\" \\(aus\\)", phone.Do ("tap btnladeRevmobVideo"));
+			phone.Do ("later 29");
+			Assert.Empty (Phone.Notifications);
+			Assert.Contains ("-> Benachrichtigung: Aktivos: Schau dir jetzt ein neues Video an", phone.Do ("later 1"));
+			phone.Do ("tap btnKonto");
+			Assert.True (On<selnovik.KontoActivity> ());
+			phone.Do ("notification");
+			Assert.True (On<selnovik.AktivosActivity> ());
+		}
+
+		[Fact]
+		public void AktivosVideoSetsNoReminderWhereVideoNotificationsAreOff ()
+		{
+			LogIn ("dora", "herbst26");
+			phone.Do ("tap btnladeRevmobVideo");
+
+			Assert.Contains ("txtAktivosGutschrieben: TextView \"8\"", phone.Do ("tap btnStart"));
+			phone.Do ("later 31");
+			Assert.Empty (Phone.Notifications);
+		}
+
+		[Fact]
+		public void MiletorVideoLoadsShowsCreditsAndRemindsWithItsType ()
+		{
+			LogIn ("carla", "winter25");
+			Assert.Contains ("btnStart: Button \"Video anzeigen\"", phone.Do ("tap btnladeMiletorVideo"));
+
+			var screen = phone.Do ("tap btnStart");
+
+			Assert.True (On<selnovik.KontoActivity> ());
+			Assert.Contains ("txtAktivosGutschrieben: TextView \"1\"", screen);
+			Assert.Contains ("Reload aktiv bis", phone.Do ("tap btnladeMiletorVideo"));
+			phone.Do ("later 30");
+			phone.Do ("notification");
+			Assert.True (On<selnovik.MiletorAktivity> ());
+		}
+
+		[Fact]
+		public void MiletorVideoSaysSoWhenNoneLoadsAndTriesAgain ()
+		{
+			LogIn ("bernd", "sommer24");
+			Environment.SetEnvironmentVariable ("STANDIN_ADS_NO_FILL", "1");
+			try {
+				phone.Do ("tap btnladeMiletorVideo");
+				Assert.True (Phone.WaitFor (() => phone.Screen ().Contains ("btnStart: Button \"Fehler beim Laden. Versuch es später nochmal.\"")));
+			} finally {
+				Environment.SetEnvironmentVariable ("STANDIN_ADS_NO_FILL", null);
+			}
+			Assert.True (Phone.WaitFor (() => phone.Screen ().Contains ("btnStart: Button \"Video anzeigen\"")));
+		}
+
+		static void Remind (string type, string url)
+		{
+			Phone.Run (() => {
+				var intent = new Intent (Application.Context, typeof (selnovik.AlarmReceiver));
+				intent.PutExtra ("message", JsonConvert.SerializeObject (new selnovik.appmessage { t = type, title = "Erinnerung", body = "Typ " + type, url = url }));
+				var alarms = (AlarmManager) Application.Context.GetSystemService (Context.AlarmService);
+				alarms.Set (AlarmType.ElapsedRealtime, SystemClock.ElapsedRealtime () + 60 * 1000, PendingIntent.GetBroadcast (Application.Context, 0, intent, PendingIntentFlags.UpdateCurrent));
+			});
+			Phone.Later (1);
+		}
+
+		[Fact]
+		public void ReminderNotificationOpensTheScreenOfItsType ()
+		{
+			phone.Start ("DLActivity");
+
+			Remind ("5", "");
+			Assert.Equal ("Erinnerung", Assert.Single (Phone.Notifications).Notification.Title);
+			Phone.TapNotification ();
+			Assert.True (On<selnovik.AktivosActivity> ());
+			Assert.Empty (Phone.Notifications);
+
+			Remind ("7", "");
+			Phone.TapNotification ();
+			Assert.True (On<selnovik.MiletorAktivity> ());
+
+			Remind ("1", "");
+			Phone.TapNotification ();
+			Assert.Equal ("Adresse geöffnet: http://www.selnovik.de", Phone.Events [Phone.Events.Count - 1]);
+
+			Remind ("6", "http://www.selnovik.example/Seite/4");
+			Phone.TapNotification ();
+			Assert.Equal ("Adresse geöffnet: http://www.selnovik.example/Seite/4", Phone.Events [Phone.Events.Count - 1]);
+
+			Remind ("2", "");
+			Phone.TapNotification ();
+			Assert.True (On<selnovik.SplashActivity> ());
 		}
 
 		[Fact]

@@ -106,6 +106,8 @@ namespace Android.Util
 
 		public static int Debug (string tag, string format, params object[] args) => Write ("D", tag, format, args);
 
+		public static int Info (string tag, string format, params object[] args) => Write ("I", tag, format, args);
+
 		public static int Error (string tag, string format, params object[] args) => Write ("E", tag, format, args);
 	}
 }

@@ -14,10 +14,19 @@ namespace Android.Gms.Ads
 	public static class MobileAds
 	{
 		static RewardedVideoAd rewardedVideoAd;
+		static Context application;
 
 		public static void Initialize (Context context, string applicationCode) { }
 
-		public static IRewardedVideoAd GetRewardedVideoAdInstance (Context context) => rewardedVideoAd ?? (rewardedVideoAd = new RewardedVideoAd ());
+		/// <summary>The one rewarded video ad of the app's process.</summary>
+		public static IRewardedVideoAd GetRewardedVideoAdInstance (Context context)
+		{
+			if (rewardedVideoAd == null || application != Android.App.Application.Context) {
+				rewardedVideoAd = new RewardedVideoAd ();
+				application = Android.App.Application.Context;
+			}
+			return rewardedVideoAd;
+		}
 	}
 
 	public sealed class AdRequest : Java.Lang.Object

@@ -115,12 +115,12 @@ const web = http.createServer((req, res) => {
 });
 web.listen(80, '127.0.0.1');
 
-// The shoutbox: the stored shouts on connect; a new shout with a valid token goes to everyone
+// The shoutbox: the stored shouts on connect, newest first; a new shout with a valid token goes to everyone
 // with the server's date; with a bad token the sender gets an event named by that token.
 const chat = http.createServer();
 const io = require('socket.io')(chat);
 io.on('connection', socket => {
-  socket.emit('initial shouts', data.shouts);
+  socket.emit('initial shouts', data.shouts.slice().reverse());
   socket.on('new shout', raw => {
     let shout;
     try {

@@ -1,13 +1,18 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Collections.Immutable;
 using System.IO;
+using System.Linq;
 using System.Net;
+using System.Reflection;
 using Android.App;
 using Android.Content;
 using Android.OS;
 using Launcher;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Quobject.SocketIoClientDotNet.Client;
 using StandIn.Host;
 using Xunit;
 
@@ -241,6 +246,47 @@ namespace Selnovik.Tests
 			Remind ("2", "");
 			Phone.TapNotification ();
 			Assert.True (On<selnovik.SplashActivity> ());
+		}
+
+		[Fact]
+		public void ShoutboxListsSendsAndReceivesShoutsWithSmileys ()
+		{
+			LogIn ();
+			var screen = phone.Do ("menu nav_fhwestfalen");
+			Assert.Contains ("* TextView \"bernd\" / TextView \"Hallo zusammen <smile>\"", screen);
+			var token = (string) JObject.Parse (new WebClient ().DownloadString ("http://www.selnovik.example/appapi/info.ashx?u=bernd&p=sommer24&typ=t")) ["token"];
+			var other = IO.Socket ("http://app.selnovik.example:3000", new IO.Options { ForceNew = true, Transports = ImmutableList.Create ("websocket") });
+			var heard = new BlockingCollection<string> ();
+			other.On ("new shout", data => heard.Add (data.ToString ()));
+			other.On (Socket.EVENT_CONNECT, () => heard.Add ("connected"));
+			try {
+				Assert.True (heard.TryTake (out _, 10000));
+				phone.Do ("type editText1 Guten Abend :-k");
+				Assert.Contains ("editText1: EditText \"\"", phone.Do ("tap buttonSend"));
+				Assert.True (heard.TryTake (out var shout, 10000));
+				Assert.Equal ("anna", (string) JObject.Parse (shout) ["UserDisplayName"]);
+				Assert.True (Phone.WaitFor (() => phone.Screen ().Contains ("* TextView \"anna\" / TextView \"Guten Abend <kiss>\"")));
+
+				other.Emit ("new shout", JsonConvert.SerializeObject (new selnovik.ShoutMessage { Message = "8-[-( [smile][smile]", Token = token }));
+				Assert.True (Phone.WaitFor (() => phone.Screen ().Contains ("* TextView \"bernd\" / TextView \"<refreshed>-( <smile><smile>\"")));
+			} finally {
+				other.Disconnect ();
+			}
+			Assert.Contains ("drawer_layout: Schublade offen", phone.Do ("home"));
+			Assert.Contains ("-> Adresse geöffnet: http://www.selnovik.example", phone.Do ("menu nav_netzisseite"));
+		}
+
+		[Fact]
+		public void ShoutboxShowsTheServersTokenErrorAndADisconnect ()
+		{
+			phone.Start ("ShoutboxActivity");
+			phone.Do ("type editText1 Hallo");
+			phone.Do ("tap buttonSend");
+			Assert.True (Phone.WaitFor (() => Phone.Events.Contains ("Snackbar: Ungültiges Token, bitte neu anmelden.")));
+
+			var socket = (Socket) typeof (selnovik.ShoutboxActivity).GetField ("socket", BindingFlags.Instance | BindingFlags.NonPublic).GetValue (Phone.Top);
+			socket.Disconnect ();
+			Assert.True (Phone.WaitFor (() => Phone.Events.Contains ("Snackbar: Getrennt")));
 		}
 
 		[Fact]

@@ -37,7 +37,10 @@ namespace Android.OS
 	}
 
 	[JavaClass ("android/os/Handler")]
-	class JavaHandler : JavaObject { }
+	class JavaHandler : JavaObject
+	{
+		[JavaMethod ("<init>", "()V")] void Init () { }
+	}
 
 	[Register ("android/os/ResultReceiver", DoNotGenerateAcw = true)]
 	public class ResultReceiver : Java.Lang.Object

@@ -171,9 +171,9 @@ namespace Java.Interop
 		}
 
 		/// <summary>
-		/// The managed type of a Java class: first from the packages that bindings registered
-		/// (the runtime runs each assembly's __TypeRegistrations.RegisterPackages once), then from
-		/// the [Register] names of the loaded types.
+		/// The managed type of a Java class. A package that a binding registered (the runtime runs
+		/// each assembly's __TypeRegistrations.RegisterPackages once) is answered by its lookups;
+		/// any other class by the [Register] names of the loaded types.
 		/// </summary>
 		public static Type GetJavaToManagedType (string className)
 		{
@@ -182,10 +182,9 @@ namespace Java.Interop
 					if (initialized.Add (assembly))
 						Initialize (assembly);
 				var package = className.Contains ("/") ? className.Substring (0, className.LastIndexOf ('/')) : "";
-				foreach (var (names, lookups) in packages)
-					for (int i = 0; i < names.Length; i++)
-						if (names [i] == package && lookups [i] (className) is Type type)
-							return type;
+				var lookups = packages.SelectMany (p => p.Packages.Select ((name, i) => (name, Lookup: p.Lookups [i]))).Where (p => p.name == package).ToList ();
+				if (lookups.Count > 0)
+					return lookups.Select (p => p.Lookup (className)).FirstOrDefault (t => t != null);
 				registered.TryGetValue (className, out var found);
 				return found;
 			}

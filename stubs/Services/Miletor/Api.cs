@@ -161,9 +161,6 @@ namespace StandIn.Miletor
 		public JavaObject context;
 		public MiletorWebView view;
 		public List<InventoryAd> ads = new List<InventoryAd> ();
-		public readonly List<string> impressions = new List<string> (), views = new List<string> (), errors = new List<string> ();
-		public bool playing;
-		public int played;
 
 		[JavaMethod ("<init>", "()V")] void Init () { }
 		[JavaMethod ("<init>", "(Landroid/content/Context;)V")] void Init (JavaObject context) => this.context = context;
@@ -190,27 +187,19 @@ namespace StandIn.Miletor
 		[JavaMethod ("filterAds", "(Ljava/lang/String;)Ljava/lang/String;")]
 		string FilterAds (string categories) => Json (ads.Intersect (InventoryAd.Matching (categories, null)));
 
-		[JavaMethod ("notifyImpression", "(Ljava/lang/String;)V")] void NotifyImpression (string adId) => impressions.Add (adId);
-		[JavaMethod ("postView", "(Ljava/lang/String;)V")] void PostView (string adId) => views.Add (adId);
-		[JavaMethod ("play", "()V")] void Play () => playing = true;
+		/// <summary>What the SDK reports to its server, written to the log.</summary>
+		static void Track (string what) => Android.Util.Log.Info ("Miletor", what);
 
-		[JavaMethod ("videoPlayed", "()V")]
-		void VideoPlayed ()
-		{
-			playing = false;
-			played++;
-		}
+		[JavaMethod ("notifyImpression", "(Ljava/lang/String;)V")] void NotifyImpression (string adId) => Track ("impression " + adId);
+		[JavaMethod ("postView", "(Ljava/lang/String;)V")] void PostView (string adId) => Track ("view " + adId);
+		[JavaMethod ("play", "()V")] void Play () => Track ("video started");
+		[JavaMethod ("videoPlayed", "()V")] void VideoPlayed () => Track ("video played");
 
 		[JavaMethod ("openLink", "(Ljava/lang/String;)V")] void OpenLink (string url) => MiletorAPI.OpenAddress (context ?? view?.context, url);
 		[JavaMethod ("openStore", "(Ljava/lang/String;)V")] void OpenStore (string package) => MiletorAPI.OpenAddress (context ?? view?.context, "market://details?id=" + package);
 		[JavaMethod ("gotoAppWall", "()V")] void GotoAppWall () => MiletorAPI.OpenAddress (context ?? view?.context, "http://ads.miletor.example/appwall");
 
-		[JavaMethod ("jsError", "(Ljava/lang/String;)V")]
-		void JsError (string message)
-		{
-			errors.Add (message);
-			Android.Util.Log.Error ("MiletorWebView", message);
-		}
+		[JavaMethod ("jsError", "(Ljava/lang/String;)V")] void JsError (string message) => Android.Util.Log.Error ("MiletorWebView", message);
 
 		[JavaMethod ("destroy", "()V")] void Destroy () => ads.Clear ();
 		[JavaMethod ("destroy", "(Ljava/lang/String;)V")] void Destroy (string adId) => ads.RemoveAll (a => a.Id == adId);

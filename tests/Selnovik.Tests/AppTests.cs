@@ -156,16 +156,16 @@ namespace Selnovik.Tests
 
 			var screen = phone.Do ("tap btnStart");
 
-			Assert.True (On<selnovik.KontoActivity> ());
+			Assert.True (On<selnovik.KontoActivity> (), screen);
 			Assert.Contains ("txtAktivosGutschrieben: TextView \"13\"", screen);
 			Assert.Matches ("btnStart: Button \"Reload aktiv bis [0-9]{2}:[0-9]{2} Uhr\" \\(aus\\)", phone.Do ("tap btnladeRevmobVideo"));
 			phone.Do ("later 29");
 			Assert.Empty (Phone.Notifications);
 			Assert.Contains ("-> Benachrichtigung: Aktivos: Schau dir jetzt ein neues Video an", phone.Do ("later 1"));
-			phone.Do ("tap btnKonto");
-			Assert.True (On<selnovik.KontoActivity> ());
-			phone.Do ("notification");
-			Assert.True (On<selnovik.AktivosActivity> ());
+			screen = phone.Do ("tap btnKonto");
+			Assert.True (On<selnovik.KontoActivity> (), screen);
+			screen = phone.Do ("notification");
+			Assert.True (On<selnovik.AktivosActivity> (), screen);
 		}
 
 		[Fact]

@@ -59,7 +59,7 @@ namespace Android.App
 		{
 			if (Phone.IsUiThread)
 				action ();
-			else
+			else if (IsCurrent)
 				Phone.Post (action);
 		}
 
@@ -198,10 +198,8 @@ namespace Android.App
 	{
 		public string Title { get; private set; }
 		public string Text { get; private set; }
-		public int SmallIcon { get; private set; }
 		public bool AutoCancel { get; private set; }
 		public PendingIntent ContentIntent { get; private set; }
-		public NotificationDefaults Defaults { get; private set; }
 
 		public sealed class Builder : Java.Lang.Object
 		{
@@ -209,8 +207,8 @@ namespace Android.App
 
 			public Builder (Context context) { }
 
-			public Builder SetDefaults (NotificationDefaults defaults) { notification.Defaults = defaults; return this; }
-			public Builder SetSmallIcon (int icon) { notification.SmallIcon = icon; return this; }
+			public Builder SetDefaults (NotificationDefaults defaults) => this;
+			public Builder SetSmallIcon (int icon) => this;
 			public Builder SetContentTitle (string title) { notification.Title = title; return this; }
 			public Builder SetContentText (string text) { notification.Text = text; return this; }
 			public Builder SetAutoCancel (bool autoCancel) { notification.AutoCancel = autoCancel; return this; }

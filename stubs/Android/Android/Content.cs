@@ -17,29 +17,29 @@ namespace Android.Content
 	public abstract class Context : Java.Lang.Object
 	{
 		public const string AlarmService = "alarm";
-		public const string NotificationService = "notification";
 
 		static AlarmManager alarmManager;
+		readonly int generation = Phone.Generation;
 
 		protected Context () { }
 
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		/// <summary>Whether this context belongs to the running app, not to one from before the phone's last boot.</summary>
+		internal bool IsCurrent => generation == Phone.Generation;
+
 		public virtual Context ApplicationContext => Application.Context;
 
 		public ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => new SharedPreferences (Path.Combine (Phone.DataFolder, "shared_prefs", name + ".json"));
 
-		public Java.Lang.Object GetSystemService (string name)
-		{
-			switch (name) {
-			case AlarmService: return alarmManager ?? (alarmManager = new AlarmManager ());
-			case NotificationService: return NotificationManager.FromContext (this);
-			default: return null;
-			}
-		}
+		public Java.Lang.Object GetSystemService (string name) => name == AlarmService ? alarmManager ?? (alarmManager = new AlarmManager ()) : null;
 
 		/// <summary>Hands the intent to the phone, which runs it after the current callback, as Android does.</summary>
-		public void StartActivity (Intent intent) => Phone.Post (() => Phone.Launch (intent));
+		public void StartActivity (Intent intent)
+		{
+			if (IsCurrent)
+				Phone.Post (() => Phone.Launch (intent));
+		}
 
 		public void StartActivity (Type type) => StartActivity (new Intent (this, type));
 	}
@@ -51,7 +51,6 @@ namespace Android.Content
 	public enum ActivityFlags
 	{
 		ClearTop = 0x04000000,
-		NewTask = 0x10000000,
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
@@ -104,10 +103,7 @@ namespace Android.Content
 	class JavaIntent : JavaObject { }
 
 	[AttributeUsage (AttributeTargets.Class)]
-	public sealed class BroadcastReceiverAttribute : Attribute
-	{
-		public bool Enabled { get; set; } = true;
-	}
+	public sealed class BroadcastReceiverAttribute : Attribute { }
 
 	public abstract class BroadcastReceiver : Java.Lang.Object
 	{
@@ -122,7 +118,6 @@ namespace Android.Content
 	public interface ISharedPreferences
 	{
 		string GetString (string key, string defValue);
-		bool Contains (string key);
 		ISharedPreferencesEditor Edit ();
 	}
 
@@ -131,7 +126,6 @@ namespace Android.Content
 		ISharedPreferencesEditor PutString (string key, string value);
 		ISharedPreferencesEditor Remove (string key);
 		bool Commit ();
-		void Apply ();
 	}
 
 	/// <summary>A SharedPreferences file, kept as JSON so that it lasts between runs as on a phone.</summary>
@@ -150,8 +144,6 @@ namespace Android.Content
 		}
 
 		public string GetString (string key, string defValue) => Load ().TryGetValue (key, out var value) ? value : defValue;
-
-		public bool Contains (string key) => Load ().ContainsKey (key);
 
 		public ISharedPreferencesEditor Edit () => new SharedPreferences (path);
 
@@ -182,7 +174,5 @@ namespace Android.Content
 			changes.Clear ();
 			return true;
 		}
-
-		public void Apply () => Commit ();
 	}
 }

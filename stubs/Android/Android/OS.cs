@@ -65,10 +65,8 @@ namespace Android.OS
 	[JavaClass ("android/os/ResultReceiver")]
 	public class JavaResultReceiver : JavaObject
 	{
-		public JavaObject Handler;
-
 		[JavaMethod ("<init>", "(Landroid/os/Handler;)V")]
-		protected void Init (JavaObject handler) => Handler = handler;
+		protected void Init (JavaObject handler) { }
 
 		[JavaMethod ("send", "(ILandroid/os/Bundle;)V")]
 		void Send (int resultCode, JavaObject resultData) => Vm.Call (this, "onReceiveResult", "(ILandroid/os/Bundle;)V", resultCode, resultData);

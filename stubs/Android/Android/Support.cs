@@ -15,17 +15,13 @@ namespace Android.Support.V7.App
 		public void SetSupportActionBar (Android.Support.V7.Widget.Toolbar toolbar) => SupportActionBar = new ActionBar ();
 	}
 
+	/// <summary>The toolbar's settings do not change what the screen shows here; its home button is the Launcher's home command.</summary>
 	public class ActionBar : Java.Lang.Object
 	{
-		public bool DisplayHomeAsUp { get; private set; }
-		public bool ShowTitle { get; private set; } = true;
-		public bool HomeButtonEnabled { get; private set; }
-		public int HomeAsUpIndicator { get; private set; }
-
-		public void SetDisplayHomeAsUpEnabled (bool showHomeAsUp) => DisplayHomeAsUp = showHomeAsUp;
-		public void SetDisplayShowTitleEnabled (bool showTitle) => ShowTitle = showTitle;
-		public void SetHomeButtonEnabled (bool enabled) => HomeButtonEnabled = enabled;
-		public void SetHomeAsUpIndicator (int resId) => HomeAsUpIndicator = resId;
+		public void SetDisplayHomeAsUpEnabled (bool showHomeAsUp) { }
+		public void SetDisplayShowTitleEnabled (bool showTitle) { }
+		public void SetHomeButtonEnabled (bool enabled) { }
+		public void SetHomeAsUpIndicator (int resId) { }
 	}
 }
 
@@ -84,19 +80,28 @@ namespace Android.Support.Design.Widget
 	{
 		public const int LengthLong = 0;
 
+		readonly View view;
 		readonly string text;
 
-		Snackbar (string text) { this.text = text; }
+		Snackbar (View view, string text)
+		{
+			this.view = view;
+			this.text = text;
+		}
 
 		public static Snackbar Make (View view, string text, int duration)
 		{
 			if (view == null)
 				throw new ArgumentException ("No suitable parent found from the given view. Please provide a valid view.");
-			return new Snackbar (text);
+			return new Snackbar (view, text);
 		}
 
 		public Snackbar SetAction (string text, Action<View> clickHandler) => this;
 
-		public void Show () => Phone.Report ("Snackbar", text);
+		public void Show ()
+		{
+			if (view.Context.IsCurrent)
+				Phone.Report ("Snackbar", text);
+		}
 	}
 }

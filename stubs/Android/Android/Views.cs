@@ -30,7 +30,6 @@ namespace Android.Views
 		public int Id { get; set; }
 		public object Tag { get; set; }
 		public bool Enabled { get; set; } = true;
-		public ViewGroup Parent { get; internal set; }
 
 		public event EventHandler Click;
 
@@ -57,11 +56,7 @@ namespace Android.Views
 
 		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
 
-		public void AddView (View child)
-		{
-			child.Parent = this;
-			children.Add (child);
-		}
+		public void AddView (View child) => children.Add (child);
 
 		public void RemoveAllViews () => children.Clear ();
 
@@ -72,7 +67,6 @@ namespace Android.Views
 	{
 		int ItemId { get; }
 		string Title { get; }
-		bool IsChecked { get; }
 		IMenuItem SetChecked (bool @checked);
 	}
 
@@ -86,13 +80,8 @@ namespace Android.Views
 
 		public int ItemId { get; }
 		public string Title { get; }
-		public bool IsChecked { get; private set; }
 
-		public IMenuItem SetChecked (bool @checked)
-		{
-			IsChecked = @checked;
-			return this;
-		}
+		public IMenuItem SetChecked (bool @checked) => this;
 	}
 
 	public sealed class LayoutInflater : Java.Lang.Object

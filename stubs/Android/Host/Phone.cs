@@ -35,6 +35,8 @@ namespace StandIn.Host
 		/// <summary>The stand-in SystemClock.ElapsedRealtime, in milliseconds.</summary>
 		public static long Clock { get; private set; }
 		public static Exception LastCrash { get; private set; }
+		/// <summary>Counts the boots; what an earlier run of the app still does in the background is dropped.</summary>
+		public static int Generation { get; private set; }
 		public static List<(int Id, Notification Notification)> Notifications { get; } = new List<(int, Notification)> ();
 
 		/// <summary>
@@ -45,6 +47,7 @@ namespace StandIn.Host
 		public static void Boot (Assembly app, string dataFolder = null)
 		{
 			queue?.CompleteAdding ();
+			Generation++;
 			lock (gate) {
 				Stack.Clear ();
 				Alarms.Clear ();
@@ -162,13 +165,6 @@ namespace StandIn.Host
 			get {
 				lock (gate)
 					return Stack.LastOrDefault ();
-			}
-		}
-
-		public static IReadOnlyList<Activity> Activities {
-			get {
-				lock (gate)
-					return Stack.ToList ();
 			}
 		}
 

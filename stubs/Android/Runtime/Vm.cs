@@ -64,7 +64,6 @@ namespace StandIn.Jvm
 	public sealed class JavaString : JavaObject
 	{
 		public string Value;
-		public override string ToString () => Value;
 	}
 
 	[JavaClass ("java/io/Serializable")]

@@ -235,7 +235,6 @@ namespace StandIn.Miletor
 		public string progressColor, progressType = "default", videoLength = "default";
 		public bool showClose = true;
 		public long closeDelay;
-		public int type;
 		public JavaObject onVideoEnded;
 
 		[JavaMethod ("<init>", "(Landroid/content/Context;ILjava/lang/String;)V")]
@@ -245,7 +244,6 @@ namespace StandIn.Miletor
 		protected void Init (JavaObject context, int type, string adUnit, VideoConfig config)
 		{
 			Init (context, adUnit);
-			this.type = type;
 			Apply (config);
 			if (config == null)
 				return;

@@ -135,7 +135,6 @@ namespace StandIn.Miletor
 	public class MiletorWebView : JavaObject
 	{
 		public JavaObject context;
-		public readonly List<WebAppInterface> interfaces = new List<WebAppInterface> ();
 
 		[JavaMethod ("B", "(Landroid/content/Context;)Lcom/miletor/core/webview/MiletorWebView;")]
 		static MiletorWebView B (JavaObject context)
@@ -147,11 +146,7 @@ namespace StandIn.Miletor
 
 		/// <summary>Joins the interface to the page's script.</summary>
 		[JavaMethod ("a", "(Lcom/miletor/core/webview/WebAppInterface;)V")]
-		void A (WebAppInterface bridge)
-		{
-			bridge.view = this;
-			interfaces.Add (bridge);
-		}
+		void A (WebAppInterface bridge) => bridge.view = this;
 	}
 
 	/// <summary>What the ad page's script calls: it loads the inventory's ads and acts on them.</summary>

@@ -16,12 +16,9 @@ done
 [ -d "$here/node_modules/socket.io" ] || (cd "$here" && npm ci --no-audit --no-fund --silent) || exit 1
 $sudo env SERVER_STATE_DIR="$SERVER_STATE_DIR" node "$here/server.js" &
 server=$!
+trap '$sudo kill $server 2>/dev/null; wait $server 2>/dev/null' EXIT
 for _ in $(seq 100); do
   (exec 3<>/dev/tcp/127.0.0.1/80) 2>/dev/null && (exec 3<>/dev/tcp/127.0.0.1/3000) 2>/dev/null && break
   sleep 0.1
 done
 "$@"
-status=$?
-$sudo kill $server 2>/dev/null
-wait $server 2>/dev/null
-exit $status

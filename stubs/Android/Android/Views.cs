@@ -240,7 +240,7 @@ namespace Android.Widget
 		public abstract long GetItemId (int position);
 		public abstract View GetView (int position, View convertView, ViewGroup parent);
 
-		/// <summary>Tells the list that the data changed; it shows its rows anew.</summary>
+		/// <summary>A list asks its adapter for its rows each time it is shown, so there is nothing more to do.</summary>
 		public void NotifyDataSetChanged () { }
 	}
 

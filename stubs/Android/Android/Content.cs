@@ -21,10 +21,6 @@ namespace Android.Content
 		static AlarmManager alarmManager;
 		readonly int generation = Phone.Generation;
 
-		protected Context () { }
-
-		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 		/// <summary>Whether this context belongs to the running app, not to one from before the phone's last boot.</summary>
 		internal bool IsCurrent => generation == Phone.Generation;
 
@@ -59,8 +55,6 @@ namespace Android.Content
 		public const string ActionView = "android.intent.action.VIEW";
 
 		Bundle extras;
-
-		public Intent () { }
 
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

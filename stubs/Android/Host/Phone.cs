@@ -34,7 +34,6 @@ namespace StandIn.Host
 		public static string DataFolder { get; private set; }
 		/// <summary>The stand-in SystemClock.ElapsedRealtime, in milliseconds.</summary>
 		public static long Clock { get; private set; }
-		public static Exception LastCrash { get; private set; }
 		/// <summary>Counts the boots; what an earlier run of the app still does in the background is dropped.</summary>
 		public static int Generation { get; private set; }
 		public static List<(int Id, Notification Notification)> Notifications { get; } = new List<(int, Notification)> ();
@@ -56,7 +55,6 @@ namespace StandIn.Host
 				events.Clear ();
 				shown = 0;
 			}
-			LastCrash = null;
 			App = app;
 			var designer = app.GetCustomAttribute<Android.Runtime.ResourceDesignerAttribute> ();
 			ResourceClass = designer == null ? null : app.GetType (designer.FullName, true);
@@ -89,7 +87,6 @@ namespace StandIn.Host
 				try {
 					action ();
 				} catch (Exception e) {
-					LastCrash = e;
 					Report ("Absturz", e.GetType ().Name + ": " + e.Message);
 					Android.Util.Log.Error ("AndroidRuntime", "FATAL EXCEPTION: main\n{0}", e);
 				} finally {

@@ -114,12 +114,9 @@ namespace StandIn.Jvm
 		}
 
 		public string Name { get; }
-		public bool IsInterface { get; set; }
 		public bool IsAbstract { get; set; }
 		/// <summary>The C# type whose instances are this class's objects.</summary>
 		public Type InstanceType { get; set; }
-		/// <summary>For the generated class of a managed subclass: that managed type.</summary>
-		public Type ManagedType { get; set; }
 
 		public JClass Super => super ?? (superName == null ? null : super = Vm.FindClass (superName));
 
@@ -209,8 +206,6 @@ namespace StandIn.Jvm
 					return true;
 			return AllInterfaces ().Contains (other);
 		}
-
-		public override string ToString () => Name;
 	}
 
 	public static class Vm
@@ -263,12 +258,6 @@ namespace StandIn.Jvm
 			}
 		}
 
-		public static void Define (JClass cls)
-		{
-			lock (sync)
-				classes [cls.Name] = cls;
-		}
-
 		/// <summary>The classpath: every loaded assembly and the Java libraries that bindings name.</summary>
 		static void ScanClasspath ()
 		{
@@ -311,7 +300,6 @@ namespace StandIn.Jvm
 				for (var b = type.BaseType; b != null && superName == null; b = b.BaseType)
 					superName = b.GetCustomAttribute<JavaClassAttribute> (false)?.Name;
 			var cls = new JClass (attribute.Name, superName) {
-				IsInterface = type.IsInterface,
 				IsAbstract = attribute.Abstract || type.IsInterface,
 				InstanceType = type.IsInterface || type.IsAbstract ? null : type,
 			};
@@ -468,7 +456,7 @@ namespace StandIn.Jvm
 				if (name != null && (super = TryFindClass (name)) != null)
 					break;
 			}
-			var cls = new JClass (JniName (type), super.Name) { InstanceType = super.InstanceType, ManagedType = type };
+			var cls = new JClass (JniName (type), super.Name) { InstanceType = super.InstanceType };
 			foreach (var iface in type.GetInterfaces ()) {
 				var register = iface.GetCustomAttribute<RegisterAttribute> (false);
 				if (register == null || iface.IsAssignableFrom (bound))

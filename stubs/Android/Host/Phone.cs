@@ -1,7 +1,8 @@
-// Stand-in for the Android device itself: one UI thread that runs every activity callback and
-// every posted piece of work, the activity back stack, the stand-in clock with its alarms, the
-// notification shade, and a record of what the user would see happen (snackbars, opened
-// addresses, notifications). The Launcher and the tests drive the app through this class.
+// Stand-in for the Android device itself: one UI thread that runs every activity callback,
+// every posted piece of work and what an await on it resumes, the activity back stack, the
+// stand-in clock with its alarms, the notification shade, and a record of what the user would
+// see happen (snackbars, opened addresses, notifications). The Launcher and the tests drive the
+// app through this class.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -66,7 +67,11 @@ namespace StandIn.Host
 			pending = 0;
 			queue = new BlockingCollection<Action> ();
 			var q = queue;
-			ui = new Thread (() => Loop (q)) { IsBackground = true, Name = "main" };
+			var context = new MainContext (Generation);
+			ui = new Thread (() => {
+				SynchronizationContext.SetSynchronizationContext (context);
+				Loop (q);
+			}) { IsBackground = true, Name = "main" };
 			ui.Start ();
 			Run (() => Application.Context = new Application ());
 		}
@@ -97,6 +102,22 @@ namespace StandIn.Host
 		}
 
 		public static bool IsUiThread => Thread.CurrentThread == ui;
+
+		/// <summary>The UI thread's context, as Android's main looper gives it: awaited work comes back to the UI thread; that of an earlier boot is dropped.</summary>
+		sealed class MainContext : SynchronizationContext
+		{
+			readonly int generation;
+
+			public MainContext (int generation) { this.generation = generation; }
+
+			public override void Post (SendOrPostCallback d, object state)
+			{
+				if (generation == Generation)
+					Phone.Post (() => d (state));
+			}
+
+			public override SynchronizationContext CreateCopy () => this;
+		}
 
 		public static void Post (Action action)
 		{

@@ -145,7 +145,6 @@ namespace selnovik
             SetContentView(Resource.Layout.Activity2_shoutbox);
             Xamarin.Forms.Forms.Init(this, savedInstanceState);
             Firebase.FirebaseApp.InitializeApp(this);
-            ShoutboxInit();
 
             sbLV = FindViewById<ListView>(Resource.Id.ListViewShoutbox);
             sbadapter = new SBAdapter(this, shouts);
@@ -160,7 +159,7 @@ namespace selnovik
             SupportActionBar.SetHomeAsUpIndicator(Resource.Drawable.ic_menu);
             drawerLayout = FindViewById<Android.Support.V4.Widget.DrawerLayout>(Resource.Id.drawer_layout);
             navigationView = FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nav_view);
-            loadData();
+            loadData().ContinueWith(t => RunOnUiThread(ShoutboxInit));
             navigationView.NavigationItemSelected += (sender, e) =>
             {
                 e.MenuItem.SetChecked(true);
@@ -209,7 +208,7 @@ namespace selnovik
             base.OnResume();
             loadGoogleAd();
         }
-        public void loadData()
+        public async System.Threading.Tasks.Task loadData()
         {
             StoreCredentials.ICredentialsService authinfo_load = Xamarin.Forms.DependencyService.Get<StoreCredentials.ICredentialsService>();
             try
@@ -219,7 +218,7 @@ namespace selnovik
                     Firebase.FirebaseApp.InitializeApp(this);
 
                     string apiurl = "http://www.selnovik.example/appapi/info.ashx?u=" + System.Uri.EscapeDataString(authinfo_load.UserName ?? "") + "&p=" + System.Uri.EscapeDataString(authinfo_load.Password ?? "") + "&typ=t";
-                    string fileJson = web1.DownloadString(apiurl);
+                    string fileJson = await web1.DownloadStringTaskAsync(apiurl);
 
                     appdata allItems = JsonConvert.DeserializeObject<appdata>(fileJson);
                     if (allItems.loginsuccess)
@@ -233,11 +232,11 @@ namespace selnovik
                 Snackbar.Make(drawerLayout, "Fehler beim Laden, bitte Shoutbox neu laden.", Snackbar.LengthLong).SetAction("OK", (v) => { }).Show();
             }
         }
-        public void NachrichtSenden()
+        public async void NachrichtSenden()
         {
             if (token == "")
             {
-                loadData();
+                await loadData();
             }
             StoreCredentials.ICredentialsService authinfo_load = Xamarin.Forms.DependencyService.Get<StoreCredentials.ICredentialsService>();
             try

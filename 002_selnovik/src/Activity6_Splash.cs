@@ -14,9 +14,9 @@ namespace selnovik
     {
         static readonly string TAG = "X:" + typeof(SplashActivity).Name;
         StoreCredentials.ICredentialsService authinfo;
-        public override void OnCreate(Bundle savedInstanceState, PersistableBundle persistentState)
+        protected override void OnCreate(Bundle savedInstanceState)
         {
-            base.OnCreate(savedInstanceState, persistentState);
+            base.OnCreate(savedInstanceState);
             Log.Debug(TAG, "SplashActivity.OnCreate");
             Xamarin.Forms.Forms.Init(this, savedInstanceState);
             if (this.Intent.Extras != null)
@@ -77,11 +77,11 @@ namespace selnovik
                 authinfo = DependencyService.Get<ICredentialsService>();
                 if (authinfo.DoCredentialsExist())
                 {
-                    StartActivity(new Intent(this, typeof(LoginActivity)));
+                    StartActivity(new Intent(this, typeof(KontoActivity)));
                 }
                 else
                 {
-                    StartActivity(new Intent(this, typeof(KontoActivity)));
+                    StartActivity(new Intent(this, typeof(LoginActivity)));
                 }
             }
             catch (Exception ex)

@@ -80,7 +80,7 @@ namespace selnovik
             loadData();
         }
 
-        public void loadData()
+        public async void loadData()
         {
             var btn = FindViewById<Button>(Resource.Id.btnStart);
             ICredentialsService credentialsService = DependencyService.Get<ICredentialsService>();
@@ -88,7 +88,7 @@ namespace selnovik
             {
                 using (var client = new WebClient())
                 {
-                    var lastdatastring = client.DownloadString("http://www.selnovik.de/appapi/info.ashx?u=" + credentialsService.UserName + "&p=" + credentialsService.Password + "&typ=aktivosvideo");
+                    var lastdatastring = await client.DownloadStringTaskAsync("http://www.selnovik.de/appapi/info.ashx?u=" + System.Uri.EscapeDataString(credentialsService.UserName ?? "") + "&p=" + System.Uri.EscapeDataString(credentialsService.Password ?? "") + "&typ=aktivosvideo");
                     appdata appdata = JsonConvert.DeserializeObject<appdata>(lastdatastring);
                     if (!appdata.isinReloadvideoaktivos)
                     {
@@ -187,7 +187,7 @@ namespace selnovik
                     using (var client = new WebClient())
                     {
                         Firebase.FirebaseApp.InitializeApp(currentActivity);
-                        var lastdatastring = client.DownloadString("http://www.selnovik.de/appapi/info.ashx?u=" + credentialsService.UserName + "&p=" + credentialsService.Password + "&typ=aktivosvideoverg");
+                        var lastdatastring = client.DownloadString("http://www.selnovik.de/appapi/info.ashx?u=" + System.Uri.EscapeDataString(credentialsService.UserName ?? "") + "&p=" + System.Uri.EscapeDataString(credentialsService.Password ?? "") + "&typ=aktivosvideoverg");
                         appdata appdata = JsonConvert.DeserializeObject<appdata>(lastdatastring);
                         var logins = appdata.loginsuccess;
                     }

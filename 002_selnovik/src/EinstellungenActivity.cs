@@ -162,7 +162,7 @@ namespace selnovik
             return value == null ? "" : Uri.EscapeDataString(value);
         }
 
-        public void Speichern()
+        public async void Speichern()
         {
             appdata neuedata = new appdata();
             neuedata.listsitebenachrichtigung = new List<sitebenachrichtigung>();
@@ -211,7 +211,7 @@ namespace selnovik
             httpWebRequest.ContentType = "application/json";
             httpWebRequest.Method = "POST";
 
-            using (var streamWriter = new StreamWriter(httpWebRequest.GetRequestStream()))
+            using (var streamWriter = new StreamWriter(await httpWebRequest.GetRequestStreamAsync()))
             {
 
                 string json = JsonConvert.SerializeObject(neuedata);
@@ -221,7 +221,7 @@ namespace selnovik
                 streamWriter.Close();
             }
 
-            var httpResponse = (HttpWebResponse)httpWebRequest.GetResponse();
+            var httpResponse = (HttpWebResponse)await httpWebRequest.GetResponseAsync();
             using (var streamReader = new StreamReader(httpResponse.GetResponseStream()))
             {
                 var result = streamReader.ReadToEnd();
@@ -241,7 +241,7 @@ namespace selnovik
 
         }
 
-        public void loadData()
+        public async void loadData()
         {
 
             ICredentialsService credentials = Xamarin.Forms.DependencyService.Get<ICredentialsService>();
@@ -252,7 +252,7 @@ namespace selnovik
                 {
                     Firebase.FirebaseApp.InitializeApp(this);
                     
-                    var json = webClient.DownloadString("http://www.app-portal.example/appapi/api.ashx?u=" + Enc(credentials.UserName) + "&p=" + Enc(credentials.Password) + "&t=" + Enc(FirebaseInstanceId.Instance.Token) + "&a=getLoginData");
+                    var json = await webClient.DownloadStringTaskAsync("http://www.app-portal.example/appapi/api.ashx?u=" + Enc(credentials.UserName) + "&p=" + Enc(credentials.Password) + "&t=" + Enc(FirebaseInstanceId.Instance.Token) + "&a=getLoginData");
                     appdata Jsonresult = JsonConvert.DeserializeObject<appdata>(json);
                     if (Jsonresult.loginsuccess)
                     {

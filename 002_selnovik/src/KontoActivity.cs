@@ -66,7 +66,9 @@ namespace selnovik
             private void mylogging(string token)
             {
                 HttpWebRequest request = WebRequest.Create("http://test.evvevex.de/app.aspx?t=" + token) as HttpWebRequest;
-                HttpWebResponse response = request.GetResponse() as HttpWebResponse;
+                using (HttpWebResponse response = request.GetResponse() as HttpWebResponse)
+                {
+                }
             }
         }
 
@@ -110,7 +112,9 @@ namespace selnovik
             private void mylogging(string token)
             {
                 HttpWebRequest request = WebRequest.Create("http://test.evvevex.de/app.aspx?t=" + token) as HttpWebRequest;
-                HttpWebResponse response = request.GetResponse() as HttpWebResponse;
+                using (HttpWebResponse response = request.GetResponse() as HttpWebResponse)
+                {
+                }
             }
         }
 
@@ -224,16 +228,8 @@ namespace selnovik
         protected override void OnResume()
         {
             btnRevmob = FindViewById<Button>(Resource.Id.btnladeRevmobVideo);
-            btnRevmob.Click += (e, t) =>
-            {
-                this.StartActivity(typeof(AktivosActivity));
-            };
 
             btnMileTor = FindViewById<Button>(Resource.Id.btnladeMiletorVideo);
-            btnMileTor.Click += (e, t) =>
-            {
-                StartActivity(typeof(MiletorAktivity));
-            };
 
             base.OnResume();
             Firebase.FirebaseApp.InitializeApp(this);
@@ -249,7 +245,7 @@ namespace selnovik
         public void loadRevmobVideo()
         {
         }
-        public void loadData()
+        public async void loadData()
         {
             var authinfo = Xamarin.Forms.DependencyService.Get<StoreCredentials.ICredentialsService>(Xamarin.Forms.DependencyFetchTarget.GlobalInstance);
             try
@@ -258,7 +254,7 @@ namespace selnovik
                 using (WebClient client = new WebClient())
                 {
                     Firebase.FirebaseApp.InitializeApp(this);
-                    String s = client.DownloadString("http://www.selnovik.de/appapi/api.ashx?u=" + authinfo.UserName + "&p=" + authinfo.Password + "&t=" + Firebase.Iid.FirebaseInstanceId.Instance.Token + "&a=getKonto");
+                    String s = await client.DownloadStringTaskAsync("http://www.selnovik.de/appapi/api.ashx?u=" + System.Uri.EscapeDataString(authinfo.UserName ?? "") + "&p=" + System.Uri.EscapeDataString(authinfo.Password ?? "") + "&t=" + System.Uri.EscapeDataString(Firebase.Iid.FirebaseInstanceId.Instance.Token ?? "") + "&a=getKonto");
                     appdata train = JsonConvert.DeserializeObject<appdata>(s);
                     if (train.loginsuccess == true)
                     {
@@ -421,6 +417,7 @@ namespace selnovik
                     {
                         authinfo.DeleteCredentials();
                         this.StartActivity(typeof(LoginActivity));
+                        this.Finish();
                     }
                 }
             }

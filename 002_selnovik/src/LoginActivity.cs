@@ -57,7 +57,6 @@ namespace selnovik
         {
             base.OnStart();
             Firebase.FirebaseApp.InitializeApp(this);
-            checkLogin();
         }
         protected override void OnResume()
         {
@@ -69,7 +68,7 @@ namespace selnovik
         {
             //Disable going back
         }
-        public void Login()
+        public async void Login()
         {
             try
             {
@@ -90,7 +89,7 @@ namespace selnovik
                     {
                         Firebase.FirebaseApp.InitializeApp(this);
                         
-                        String s = client.DownloadString("http://www.selnovik.de/appapi/api.ashx?u=" + TBLoginUsername.Text + "&p=" + TBLoginPasswort.Text + "&t=" + Firebase.Iid.FirebaseInstanceId.Instance.Token + "&a=getLoginData");
+                        String s = await client.DownloadStringTaskAsync("http://www.selnovik.de/appapi/api.ashx?u=" + System.Uri.EscapeDataString(TBLoginUsername.Text) + "&p=" + System.Uri.EscapeDataString(TBLoginPasswort.Text) + "&t=" + System.Uri.EscapeDataString(Firebase.Iid.FirebaseInstanceId.Instance.Token ?? "") + "&a=getLoginData");
                         appdata train = JsonConvert.DeserializeObject<appdata>(s);
                         if (train.loginsuccess == true)
                         {

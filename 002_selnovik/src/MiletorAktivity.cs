@@ -34,6 +34,7 @@ namespace selnovik
         Android.App.Activity currentActivity;
 
         public static Button btnRevmob;
+        EventHandler showVideo;
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -79,7 +80,7 @@ namespace selnovik
             loadData();
         }
 
-        public void loadData()
+        public async void loadData()
         {
             var btn = FindViewById<Button>(Resource.Id.btnStart);
             try
@@ -87,7 +88,7 @@ namespace selnovik
                 ICredentialsService credentialsService = DependencyService.Get<ICredentialsService>();                
                 using (var client = new WebClient())
                 {
-                    var lastdatastring = client.DownloadString("http://www.selnovik.de/appapi/info.ashx?u=" + credentialsService.UserName + "&p=" + credentialsService.Password + "&typ=aktivosvideo");                    
+                    var lastdatastring = await client.DownloadStringTaskAsync("http://www.selnovik.de/appapi/info.ashx?u=" + System.Uri.EscapeDataString(credentialsService.UserName ?? "") + "&p=" + System.Uri.EscapeDataString(credentialsService.Password ?? "") + "&typ=aktivosvideo");                    
                     appdata appdata = JsonConvert.DeserializeObject<appdata>(lastdatastring);
                     if (!appdata.isinReloadvideoaktivos)
                     {
@@ -113,7 +114,8 @@ namespace selnovik
             LoadRewardedVideoAd();
 
             var btn = FindViewById<Button>(Resource.Id.btnStart);
-            btn.Click += delegate
+            btn.Click -= showVideo;
+            btn.Click += showVideo = delegate
             {
                 ShowRewardedVideo();
             };
@@ -217,7 +219,7 @@ namespace selnovik
                 using (var client = new WebClient())
                 {
                     Firebase.FirebaseApp.InitializeApp(currentActivity);
-                    var lastdatastring = client.DownloadString("http://www.selnovik.de/appapi/info.ashx?u=" + credentialsService.UserName + "&p=" + credentialsService.Password + "&typ=aktivosvideoverg");
+                    var lastdatastring = client.DownloadString("http://www.selnovik.de/appapi/info.ashx?u=" + System.Uri.EscapeDataString(credentialsService.UserName ?? "") + "&p=" + System.Uri.EscapeDataString(credentialsService.Password ?? "") + "&typ=aktivosvideoverg");
                     appdata appdata = JsonConvert.DeserializeObject<appdata>(lastdatastring);
                 }
                 var einst = new einstellungen();
@@ -245,8 +247,6 @@ namespace selnovik
 
             var btn = FindViewById<Button>(Resource.Id.btnStart);
             btn.Text = "Fehler beim Laden. Versuch es später nochmal.";
-
-            loadVideo();
         }
 
 

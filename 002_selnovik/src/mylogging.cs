@@ -6,9 +6,15 @@ namespace selnovik
     {
         public void log(string nachricht) {
             if (nachricht.Length > 100) nachricht = nachricht.Substring(0,100) + "....";
-            WebRequest request = WebRequest.Create("http://test.evvevex.de/app.aspx?t="+nachricht);
+            WebRequest request = WebRequest.Create("http://test.evvevex.de/app.aspx?t="+System.Uri.EscapeDataString(nachricht));
 
-            using (WebResponse response = request.GetResponse())
+            try
+            {
+                using (WebResponse response = request.GetResponse())
+                {
+                }
+            }
+            catch (WebException)
             {
             }
         }

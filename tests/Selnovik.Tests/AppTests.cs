@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -47,6 +48,7 @@ namespace Selnovik.Tests
 			new Session (Directory.CreateTempSubdirectory ().FullName).Start ("SplashActivity", new Dictionary<string, string> { ["t"] = "ssv" });
 			Assert.Contains ("Adresse geöffnet: http://www.selnovik.example", Phone.Events);
 			Assert.True (On<selnovik.SplashActivity> ());
+			Assert.Same (Phone.Top, Xamarin.Forms.Forms.Context);
 		}
 
 		[Fact]
@@ -100,6 +102,22 @@ namespace Selnovik.Tests
 			Assert.Contains ("| TextView \"100\" | TextView \"anna\"", screen);
 			Assert.Contains ("tblkontoeuro: Tabelle, 2 Zeilen", screen);
 			Assert.Contains ("konto_adView: Werbebanner (geladen)", screen);
+
+			phone.Do ("tap btnladeRevmobVideo");
+			phone.Do ("back");
+			Assert.True (On<selnovik.KontoActivity> ());
+		}
+
+		[Fact]
+		public void ReservedCharactersInThePasswordReachTheServerIntact ()
+		{
+			Assert.Contains ("txtSelnovikGutschrieben: TextView \"60\"", LogIn ("emil", "Salz&Pfeffer"));
+			phone.Do ("tap btnladeMiletorVideo");
+
+			Assert.Contains ("txtAktivosGutschrieben: TextView \"3\"", phone.Do ("tap btnStart"));
+			Assert.Contains ("Reload aktiv bis", phone.Do ("tap btnladeRevmobVideo"));
+			phone.Do ("tap btnKonto");
+			Assert.Contains ("Reload aktiv bis", phone.Do ("tap btnladeMiletorVideo"));
 		}
 
 		[Fact]
@@ -206,6 +224,8 @@ namespace Selnovik.Tests
 			} finally {
 				Environment.SetEnvironmentVariable ("STANDIN_ADS_NO_FILL", null);
 			}
+			Assert.Contains ("btnStart: Button \"Fehler beim Laden. Versuch es später nochmal.\"", phone.Do ("wait 1"));
+			phone.Do ("tap btnLoadVideo");
 			Assert.True (Phone.WaitFor (() => phone.Screen ().Contains ("btnStart: Button \"Video anzeigen\"")));
 		}
 
@@ -225,7 +245,13 @@ namespace Selnovik.Tests
 		{
 			phone.Start ("DLActivity");
 
-			Remind ("5", "");
+			var proxy = WebRequest.DefaultWebProxy;
+			WebRequest.DefaultWebProxy = new WebProxy ("http://127.0.0.1:9");
+			try {
+				Remind ("5", "");
+			} finally {
+				WebRequest.DefaultWebProxy = proxy;
+			}
 			Assert.Equal ("Erinnerung", Assert.Single (Phone.Notifications).Notification.Title);
 			Phone.TapNotification ();
 			Assert.True (On<selnovik.AktivosActivity> ());
@@ -255,6 +281,8 @@ namespace Selnovik.Tests
 			var screen = phone.Do ("menu nav_fhwestfalen");
 			Assert.Contains ("* TextView \"bernd\" / TextView \"Hallo zusammen <smile>\"", screen);
 			var token = (string) JObject.Parse (new WebClient ().DownloadString ("http://www.selnovik.example/appapi/info.ashx?u=bernd&p=sommer24&typ=t")) ["token"];
+			var own = (string) JObject.Parse (new WebClient ().DownloadString ("http://www.selnovik.example/appapi/info.ashx?u=anna&p=geheim&typ=t")) ["token"];
+			Assert.True (AppSocket ().HasListeners (own));
 			var other = IO.Socket ("http://app.selnovik.example:3000", new IO.Options { ForceNew = true, Transports = ImmutableList.Create ("websocket") });
 			var heard = new BlockingCollection<string> ();
 			other.On ("new shout", data => heard.Add (data.ToString ()));
@@ -276,6 +304,8 @@ namespace Selnovik.Tests
 			Assert.Contains ("-> Adresse geöffnet: http://www.selnovik.example", phone.Do ("menu nav_netzisseite"));
 		}
 
+		static Socket AppSocket () => (Socket) typeof (selnovik.ShoutboxActivity).GetField ("socket", BindingFlags.Instance | BindingFlags.NonPublic).GetValue (Phone.Top);
+
 		[Fact]
 		public void ShoutboxShowsTheServersTokenErrorAndADisconnect ()
 		{
@@ -284,9 +314,28 @@ namespace Selnovik.Tests
 			phone.Do ("tap buttonSend");
 			Assert.True (Phone.WaitFor (() => Phone.Events.Contains ("Snackbar: Ungültiges Token, bitte neu anmelden.")));
 
-			var socket = (Socket) typeof (selnovik.ShoutboxActivity).GetField ("socket", BindingFlags.Instance | BindingFlags.NonPublic).GetValue (Phone.Top);
-			socket.Disconnect ();
+			AppSocket ().Disconnect ();
 			Assert.True (Phone.WaitFor (() => Phone.Events.Contains ("Snackbar: Getrennt")));
+		}
+
+		[Fact]
+		public async Task ScreensStayUsableWhileTheServerIsSlow ()
+		{
+			LogIn ();
+			var silent = new System.Net.Sockets.TcpListener (IPAddress.Loopback, 0);
+			silent.Start ();
+			var proxy = WebRequest.DefaultWebProxy;
+			WebRequest.DefaultWebProxy = new WebProxy ("http://127.0.0.1:" + ((IPEndPoint) silent.LocalEndpoint).Port);
+			try {
+				foreach (var step in new [] { "menu nav_einstellungen", "tap button4", "menu menu_account", "tap btnladeRevmobVideo", "tap btnKonto", "tap btnladeMiletorVideo",
+					"tap btnKonto", "menu nav_fhwestfalen", "tap buttonSend", "menu nav_logout", "type TBLoginUsername anna", "type TBLoginPasswort geheim", "tap btnLogin1" }) {
+					var done = Task.Run (() => phone.Do (step));
+					Assert.True (await Task.WhenAny (done, Task.Delay (4000)) == done, step);
+				}
+			} finally {
+				WebRequest.DefaultWebProxy = proxy;
+				silent.Stop ();
+			}
 		}
 
 		[Fact]

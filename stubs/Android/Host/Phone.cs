@@ -46,7 +46,9 @@ namespace StandIn.Host
 		/// </summary>
 		public static void Boot (Assembly app, string dataFolder = null)
 		{
-			queue?.CompleteAdding ();
+			if (queue != null)
+				lock (queue)
+					queue.CompleteAdding ();
 			Generation++;
 			lock (gate) {
 				Stack.Clear ();
@@ -67,7 +69,7 @@ namespace StandIn.Host
 			pending = 0;
 			queue = new BlockingCollection<Action> ();
 			var q = queue;
-			var context = new MainContext (Generation);
+			var context = new MainContext (q);
 			ui = new Thread (() => {
 				SynchronizationContext.SetSynchronizationContext (context);
 				Loop (q);
@@ -96,33 +98,38 @@ namespace StandIn.Host
 					Android.Util.Log.Error ("AndroidRuntime", "FATAL EXCEPTION: main\n{0}", e);
 				} finally {
 					lastBusy = DateTime.UtcNow;
-					Interlocked.Decrement (ref pending);
+					if (q == queue)
+						Interlocked.Decrement (ref pending);
 				}
 			}
 		}
 
 		public static bool IsUiThread => Thread.CurrentThread == ui;
 
-		/// <summary>The UI thread's context, as Android's main looper gives it: awaited work comes back to the UI thread; that of an earlier boot is dropped.</summary>
+		/// <summary>The UI thread's context, as Android's main looper gives it: awaited work comes back to the UI thread of its boot.</summary>
 		sealed class MainContext : SynchronizationContext
 		{
-			readonly int generation;
+			readonly BlockingCollection<Action> q;
 
-			public MainContext (int generation) { this.generation = generation; }
+			public MainContext (BlockingCollection<Action> q) { this.q = q; }
 
-			public override void Post (SendOrPostCallback d, object state)
-			{
-				if (generation == Generation)
-					Phone.Post (() => d (state));
-			}
+			public override void Post (SendOrPostCallback d, object state) => Phone.Post (q, () => d (state));
 
 			public override SynchronizationContext CreateCopy () => this;
 		}
 
-		public static void Post (Action action)
+		public static void Post (Action action) => Post (queue, action);
+
+		/// <summary>Work for the UI thread of an earlier boot is dropped.</summary>
+		static bool Post (BlockingCollection<Action> q, Action action)
 		{
-			Interlocked.Increment (ref pending);
-			queue.Add (action);
+			lock (q) {
+				if (q.IsAddingCompleted)
+					return false;
+				Interlocked.Increment (ref pending);
+				q.Add (action);
+				return true;
+			}
 		}
 
 		/// <summary>Runs the action on the UI thread and waits for it; its exception is rethrown here.</summary>
@@ -134,7 +141,7 @@ namespace StandIn.Host
 			}
 			Exception error = null;
 			using (var done = new ManualResetEventSlim ()) {
-				Post (() => {
+				if (Post (queue, () => {
 					try {
 						action ();
 					} catch (Exception e) {
@@ -142,8 +149,8 @@ namespace StandIn.Host
 					} finally {
 						done.Set ();
 					}
-				});
-				done.Wait ();
+				}))
+					done.Wait ();
 			}
 			if (error != null)
 				ExceptionDispatchInfo.Capture (error).Throw ();

@@ -322,19 +322,22 @@ namespace Selnovik.Tests
 		public async Task ScreensStayUsableWhileTheServerIsSlow ()
 		{
 			LogIn ();
-			var silent = new System.Net.Sockets.TcpListener (IPAddress.Loopback, 0);
-			silent.Start ();
 			var proxy = WebRequest.DefaultWebProxy;
-			WebRequest.DefaultWebProxy = new WebProxy ("http://127.0.0.1:" + ((IPEndPoint) silent.LocalEndpoint).Port);
-			try {
-				foreach (var step in new [] { "menu nav_einstellungen", "tap button4", "menu menu_account", "tap btnladeRevmobVideo", "tap btnKonto", "tap btnladeMiletorVideo",
-					"tap btnKonto", "menu nav_fhwestfalen", "tap buttonSend", "menu nav_logout", "type TBLoginUsername anna", "type TBLoginPasswort geheim", "tap btnLogin1" }) {
-					var done = Task.Run (() => phone.Do (step));
-					Assert.True (await Task.WhenAny (done, Task.Delay (4000)) == done, step);
+			foreach (var step in new [] { "menu nav_einstellungen", "tap button4", "menu menu_account", "tap btnladeRevmobVideo", "tap btnKonto", "tap btnladeMiletorVideo",
+				"tap btnKonto", "menu nav_fhwestfalen", "tap buttonSend", "menu nav_logout", "type TBLoginUsername anna", "type TBLoginPasswort geheim", "tap btnLogin1" }) {
+				var silent = new System.Net.Sockets.TcpListener (IPAddress.Loopback, 0);
+				silent.Start ();
+				WebRequest.DefaultWebProxy = new WebProxy ("http://127.0.0.1:" + ((IPEndPoint) silent.LocalEndpoint).Port);
+				var done = Task.Run (() => phone.Do (step));
+				try {
+					await Task.Delay (300);
+					var answered = Task.Run (() => Phone.Run (() => { }));
+					Assert.True (await Task.WhenAny (answered, Task.Delay (2000)) == answered, step);
+				} finally {
+					WebRequest.DefaultWebProxy = proxy;
+					silent.Stop ();
 				}
-			} finally {
-				WebRequest.DefaultWebProxy = proxy;
-				silent.Stop ();
+				await done;
 			}
 		}
 

@@ -106,7 +106,10 @@ namespace StandIn.Host
 
 		public static bool IsUiThread => Thread.CurrentThread == ui;
 
-		/// <summary>The UI thread's context, as Android's main looper gives it: awaited work comes back to the UI thread of its boot.</summary>
+		/// <summary>
+		/// The UI thread's context, as Android's main looper gives it: awaited work comes back to the
+		/// UI thread of its boot, and counts as pending until it is done.
+		/// </summary>
 		sealed class MainContext : SynchronizationContext
 		{
 			readonly BlockingCollection<Action> q;
@@ -114,6 +117,18 @@ namespace StandIn.Host
 			public MainContext (BlockingCollection<Action> q) { this.q = q; }
 
 			public override void Post (SendOrPostCallback d, object state) => Phone.Post (q, () => d (state));
+
+			public override void OperationStarted ()
+			{
+				if (q == queue)
+					Interlocked.Increment (ref pending);
+			}
+
+			public override void OperationCompleted ()
+			{
+				if (q == queue)
+					Interlocked.Decrement (ref pending);
+			}
 
 			public override SynchronizationContext CreateCopy () => this;
 		}
@@ -163,7 +178,7 @@ namespace StandIn.Host
 			return result;
 		}
 
-		/// <summary>Waits until the UI thread has had nothing to do for a quiet spell, or the limit passes.</summary>
+		/// <summary>Waits until the UI thread has had nothing to do, nor awaits anything, for a quiet spell, or the limit passes.</summary>
 		public static void WaitIdle (int quietMilliseconds = 700, int limitMilliseconds = 5000)
 		{
 			var limit = DateTime.UtcNow.AddMilliseconds (limitMilliseconds);
